@@ -1,0 +1,6 @@
+namespace IxraVio.Common
+{
+    public class Utils
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace IxraVio.Model
+{
+    public class BaseEntity
+    {
+        public BaseEntity()
+        {
+        }
+    }
+}
