@@ -5,6 +5,9 @@ using System.Windows.Forms;
 using IxraVio.Common;
 using Xunit;
 
+// Windows Forms under Mono is not safe to drive from several threads at once: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace IxraVio.Tests
 {
     public class TypeConvertTests
@@ -48,6 +51,19 @@ namespace IxraVio.Tests
             Assert.Equal(new DateTime(2024, 5, 6), TypeConvert.ConvertDateTime2("2024-05-06"));
             Assert.Equal(new DateTime(1900, 1, 1), TypeConvert.ConvertDateTime2(""));
             Assert.Equal(new DateTime(1900, 1, 1), TypeConvert.ConvertDateTime2((object)null));
+        }
+    }
+
+    public class TypeConvertBoolTests
+    {
+        [Fact]
+        public void ConvertBool()
+        {
+            Assert.True(TypeConvert.ConvertBool("True"));
+            Assert.False(TypeConvert.ConvertBool(" false "));
+            Assert.False(TypeConvert.ConvertBool(" "));
+            Assert.False(TypeConvert.ConvertBool(null));
+            Assert.Throws<FormatException>(() => TypeConvert.ConvertBool("yes"));
         }
     }
 

@@ -131,7 +131,14 @@ namespace IxraVio.Common
 
         public static bool ConvertBool(string temp)
         {
-            return false;
+            if (StringUtils.IsTrimEmpty(temp))
+            {
+                return false;
+            }
+            else
+            {
+                return Convert.ToBoolean(temp.Trim());
+            }
         }
     }
 }

@@ -66,6 +66,7 @@ namespace IxraVio.Common
             WebClient WebClientObj = new WebClient();
             //获取文件的保存路径
             OpenFileDialog OpenFileDialogObj = new OpenFileDialog();
+            WebClientObj.DownloadFile(remotePath, Path.Combine(localPath, Path.GetFileName(remotePath)));
         }
     }
 }

@@ -4,13 +4,15 @@ using System.Net;
 using System.Xml;
 using System.Windows.Forms;
 using System.Collections;
+using System.Configuration;
 
 namespace IxraVio.Common
 {
     public class VerUpdate
     {
-        private const string _verPath = "file://203.0.113.10/gongxiang/NewCC/Update/Update_New.xml";
-        private const string _filePath = "file://203.0.113.10/gongxiang/NewCC/Update/";
+        //升级目录: 调用程序配置的 appSettings["UpdatePath"], 未配置时使用共享目录
+        private string _verPath { get { return _filePath + "Update_New.xml"; } }
+        private readonly string _filePath = ConfigurationManager.AppSettings["UpdatePath"] ?? "file://203.0.113.10/gongxiang/NewCC/Update/";
 
         public int Update()
         {
