@@ -147,16 +147,26 @@ class Session
                     tx.Rollback();
                     tx = null;
                 }
+                if (type != 0x12 && type != 0x10 && type != 0x01 && type != 0x03 && type != 0x0E && type != 0x06)
+                    throw new InvalidDataException("TDS packet type " + type + " is not supported");
                 var t = new Tokens();
-                switch (type)
+                try
                 {
-                    case 0x12: PreLogin(t); break;
-                    case 0x10: Login(data, t); break;
-                    case 0x01: Batch(data, t); break;
-                    case 0x03: Rpc(data, t); break;
-                    case 0x0E: Transaction(data, t); break;
-                    case 0x06: t.Done(DONE, ATTN, 0, 0); break;
-                    default: throw new InvalidDataException("TDS packet type " + type + " is not supported");
+                    switch (type)
+                    {
+                        case 0x12: PreLogin(t); break;
+                        case 0x10: Login(data, t); break;
+                        case 0x01: Batch(data, t); break;
+                        case 0x03: Rpc(data, t); break;
+                        case 0x0E: Transaction(data, t); break;
+                        case 0x06: t.Done(DONE, ATTN, 0, 0); break;
+                    }
+                }
+                catch (Exception e)
+                {
+                    // The request failed: an ERROR token, and the DONE that closes the request marked as an error.
+                    t.Error(e);
+                    t.Done(type == 0x03 ? DONEPROC : DONE, ERROR, 0, 0);
                 }
                 Send(t.ToArray());
             }
@@ -240,17 +250,8 @@ class Session
     {
         packetSize = Math.Max(512, BitConverter.ToInt32(data, 8));
         string database = Encoding.Unicode.GetString(data, BitConverter.ToUInt16(data, 68), BitConverter.ToUInt16(data, 70) * 2);
-        try
-        {
-            pg = new NpgsqlConnection(pgConnString);
-            pg.Open();
-        }
-        catch (Exception e)
-        {
-            t.Error(e);
-            t.Done(DONE, ERROR, 0, 0);
-            return;
-        }
+        pg = new NpgsqlConnection(pgConnString);
+        pg.Open();
         t.EnvChange(1, database == "" ? "master" : database, "master");
         t.EnvChange(7, Collation, new byte[0]);
         t.Token(0xAD, w =>
@@ -268,16 +269,8 @@ class Session
     {
         int start = BitConverter.ToInt32(data, 0);  // past ALL_HEADERS
         string sql = Encoding.Unicode.GetString(data, start, data.Length - start);
-        try
-        {
-            long affected = Execute(t, sql, new List<NpgsqlParameter>(), DONE);
-            t.Done(DONE, affected >= 0 ? COUNT : (ushort)0, UPDATE, affected);
-        }
-        catch (Exception e)
-        {
-            t.Error(e);
-            t.Done(DONE, ERROR, 0, 0);
-        }
+        long affected = Execute(t, sql, new List<NpgsqlParameter>(), DONE);
+        t.Done(DONE, affected >= 0 ? COUNT : (ushort)0, UPDATE, affected);
     }
 
     void Rpc(byte[] data, Tokens t)
@@ -287,61 +280,45 @@ class Session
         string proc = nameLength == 0xFFFF ? (r.UShort() == 10 ? "sp_executesql" : "") : r.Chars(nameLength);
         r.UShort();  // option flags
         var ps = new List<NpgsqlParameter>();
-        try
+        while (!r.AtEnd)
         {
-            while (!r.AtEnd)
-            {
-                string name = r.Chars(r.Byte());
-                r.Byte();  // status flags
-                ps.Add(Parameter(r, name));
-            }
-            int status = 0;
-            long affected;
-            if (proc == "sp_executesql")
-                affected = Execute(t, (string)ps[0].Value, ps.Skip(2).ToList(), DONEINPROC);
-            else
-                affected = Procedure(t, proc, ps, out status);
-            t.Done(DONEINPROC, (ushort)(MORE | (affected >= 0 ? COUNT : 0)), UPDATE, affected);
-            t.W.Write((byte)0x79);  // RETURNSTATUS
-            t.W.Write(status);
-            t.Done(DONEPROC, 0, 0, 0);
+            string name = r.Chars(r.Byte());
+            r.Byte();  // status flags
+            ps.Add(Parameter(r, name));
         }
-        catch (Exception e)
-        {
-            t.Error(e);
-            t.Done(DONEPROC, ERROR, 0, 0);
-        }
+        int status = 0;
+        long affected;
+        if (proc == "sp_executesql")
+            affected = Execute(t, (string)ps[0].Value, ps.Skip(2).ToList(), DONEINPROC);
+        else
+            affected = Procedure(t, proc, ps, out status);
+        t.Done(DONEINPROC, (ushort)(MORE | (affected >= 0 ? COUNT : 0)), UPDATE, affected);
+        t.W.Write((byte)0x79);  // RETURNSTATUS
+        t.W.Write(status);
+        t.Done(DONEPROC, 0, 0, 0);
     }
 
     void Transaction(byte[] data, Tokens t)
     {
         var r = new Reader(data, BitConverter.ToInt32(data, 0));
         ushort request = r.UShort();
-        try
+        if (request == 5)  // TM_BEGIN_XACT
         {
-            if (request == 5)  // TM_BEGIN_XACT
-            {
-                tx = pg.BeginTransaction();
-                txId = BitConverter.GetBytes(Interlocked.Increment(ref transactionIds));
-                t.EnvChange(8, txId, new byte[0]);
-            }
-            else if (request == 7 || request == 8)  // TM_COMMIT_XACT, TM_ROLLBACK_XACT
-            {
-                if (request == 7) tx.Commit(); else tx.Rollback();
-                tx = null;
-                t.EnvChange((byte)(request == 7 ? 9 : 10), new byte[0], txId);
-            }
-            else
-            {
-                throw new NotSupportedException("transaction request " + request + " is not supported");
-            }
-            t.Done(DONE, 0, 0, 0);
+            tx = pg.BeginTransaction();
+            txId = BitConverter.GetBytes(Interlocked.Increment(ref transactionIds));
+            t.EnvChange(8, txId, new byte[0]);
         }
-        catch (Exception e)
+        else if (request == 7 || request == 8)  // TM_COMMIT_XACT, TM_ROLLBACK_XACT
         {
-            t.Error(e);
-            t.Done(DONE, ERROR, 0, 0);
+            if (request == 7) tx.Commit(); else tx.Rollback();
+            tx = null;
+            t.EnvChange((byte)(request == 7 ? 9 : 10), new byte[0], txId);
         }
+        else
+        {
+            throw new NotSupportedException("transaction request " + request + " is not supported");
+        }
+        t.Done(DONE, 0, 0, 0);
     }
 
     /// <summary>Runs statement text, answers each result set with its DONE; returns the rows it changed (-1 for none).</summary>
