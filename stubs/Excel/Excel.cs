@@ -11,7 +11,6 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlSheetVisibility
     {
-        xlSheetHidden = 0,
         xlSheetVisible = -1
     }
 

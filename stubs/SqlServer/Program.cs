@@ -10,6 +10,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Numerics;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using Npgsql;
@@ -114,7 +115,6 @@ class Session
     // SQL_Latin1_General_CP1_CI_AS
     static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     static readonly DateTime Epoch = new DateTime(1900, 1, 1);
-    static readonly Encoding Latin1 = Encoding.Latin1;
     static long transactionIds;
 
     readonly TcpClient client;
@@ -418,11 +418,11 @@ class Session
     static void TypeInfo(BinaryWriter w, Type type, byte scale)
     {
         if (type == typeof(short) || type == typeof(int) || type == typeof(long))
-            w.Write(new byte[] { 0x26, (byte)Marshal(type) });
+            w.Write(new byte[] { 0x26, (byte)Marshal.SizeOf(type) });
         else if (type == typeof(bool))
             w.Write(new byte[] { 0x68, 1 });
         else if (type == typeof(float) || type == typeof(double))
-            w.Write(new byte[] { 0x6D, (byte)Marshal(type) });
+            w.Write(new byte[] { 0x6D, (byte)Marshal.SizeOf(type) });
         else if (type == typeof(decimal))
             w.Write(new byte[] { 0x6C, 17, 38, scale });
         else if (type == typeof(DateTime))
@@ -434,8 +434,6 @@ class Session
             w.Write(Collation);
         }
     }
-
-    static int Marshal(Type type) => System.Runtime.InteropServices.Marshal.SizeOf(type);
 
     static void Value(BinaryWriter w, Type type, byte scale, object v)
     {
@@ -549,7 +547,7 @@ class Session
             case 0xEF:  // NCHAR
             case 0xA7:  // BIGVARCHAR
             case 0xAF:  // BIGCHAR
-                Encoding e = type == 0xE7 || type == 0xEF ? Encoding.Unicode : Latin1;
+                Encoding e = type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.Latin1;
                 ushort max = r.UShort();
                 r.Bytes(5);
                 pgType = NpgsqlDbType.Text;
@@ -567,7 +565,7 @@ class Session
                 r.Bytes(5);
                 n = r.Int();
                 pgType = NpgsqlDbType.Text;
-                v = n < 0 ? null : (type == 0x63 ? Encoding.Unicode : Latin1).GetString(r.Bytes(n));
+                v = n < 0 ? null : (type == 0x63 ? Encoding.Unicode : Encoding.Latin1).GetString(r.Bytes(n));
                 break;
             default:
                 throw new NotSupportedException("Parameter " + name + ": TDS type 0x" + type.ToString("X2") + " is not supported by the SQL Server stand-in");
