@@ -53,6 +53,8 @@ namespace IxraVio.Tests
             Tbl_Case noRemark = new Tbl_Case();
             Assert.False(noRemark.IsVaild());
             Assert.Equal("remark is null!", noRemark.ErrorMessages["REMARK"]);
+            noRemark.REMARK = "VIP";
+            Assert.True(noRemark.IsVaild());
 
             Tbl_Case withRemark = new Tbl_Case { REMARK = "VIP" };
             Assert.True(withRemark.IsVaild());
@@ -90,6 +92,7 @@ namespace IxraVio.Tests
                 new Tbl_OrderTourist { CANCEL_STATE = 0 },
             };
             Assert.Equal(2, order.GetNormalOrderCnt());
+            Assert.Equal(3, order.TouristList.Count);
         }
 
         [Fact]

@@ -143,6 +143,7 @@ namespace IxraVio.Model
 
         private StringDictionary ToValidate()
         {
+            this.ErrorMessages.Remove("REMARK");
             if (string.IsNullOrEmpty(this.REMARK))
             {
                 this.ErrorMessages["REMARK"] = "remark is null!";

@@ -137,7 +137,7 @@ namespace IxraVio.Model
 
         public int GetNormalOrderCnt()
         {
-            List<Tbl_OrderTourist> tmpstList = this.TouristList;
+            List<Tbl_OrderTourist> tmpstList = this.TouristList.ToList();
 
             foreach (Tbl_OrderTourist by in tmpstList.ToList())
             {
