@@ -15,13 +15,14 @@ namespace IxraVio.Tests
     {
         private static DataGridView Grid()
         {
-            DataGridView dgv = new DataGridView { AllowUserToAddRows = false };
+            DataGridView dgv = new DataGridView();
             dgv.Columns.Add("LINE_NO", "线路");
             dgv.Columns.Add("SECRET", "内部");
             dgv.Columns.Add(new DataGridViewCheckBoxColumn { Name = "PAID", HeaderText = "已付" });
             dgv.Columns["SECRET"].Visible = false;
             dgv.Rows.Add("L001", "x", true);
             dgv.Rows.Add("L002", "y", false);
+            dgv.Rows.Add("L003");  // empty cells, then the new-row placeholder
             return dgv;
         }
 
@@ -40,6 +41,7 @@ namespace IxraVio.Tests
             Assert.Equal(new object[] { "线路", "已付", null }, new[] { cells[1, 1], cells[1, 2], cells[1, 3] });
             Assert.Equal(new object[] { "L001", " √" }, new[] { cells[2, 1], cells[2, 2] });
             Assert.Equal(new object[] { "L002", "" }, new[] { cells[3, 1], cells[3, 2] });
+            Assert.Equal(new object[] { "L003", "", "" }, new[] { cells[4, 1], cells[4, 2], cells[5, 1] });
             Assert.True(ApplicationClass.Running.Last().Visible);
         }
 
@@ -55,6 +57,7 @@ namespace IxraVio.Tests
 
             Range cells = LastStartedCells();
             Assert.Equal(new object[] { "CODE", "AMOUNT", "A1", 12.5m }, new[] { cells[1, 1], cells[1, 2], cells[2, 1], cells[2, 2] });
+            Assert.Throws<NullReferenceException>(() => ExcelUtils.DataTableToExcel(null));
         }
 
         [Fact]
@@ -94,7 +97,7 @@ namespace IxraVio.Tests
             });
 
             Assert.Equal("导出 Excel 文件到", titles[0]);
-            Assert.Equal(new[] { "线路\t内部\t已付", "L001\tx\tTrue", "L002\ty\tFalse" }, File.ReadAllLines(path));
+            Assert.Equal(new[] { "线路\t内部\t已付", "L001\tx\tTrue", "L002\ty\tFalse", "L003\t\t", "\t\t" }, File.ReadAllLines(path));
         }
     }
 

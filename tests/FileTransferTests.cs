@@ -1,6 +1,9 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using IxraVio.Common;
 using Xunit;
@@ -33,6 +36,39 @@ namespace IxraVio.Tests
             Assert.True(e == null || e is InvalidOperationException, "unexpected " + e);
 
             Assert.Equal(new byte[] { 1, 2, 3, 250 }, File.ReadAllBytes(share + "yyyy/visa.txt"));
+            Assert.Equal(new[] { share + "yyyy/visa.txt" }, Directory.GetFileSystemEntries(share + "yyyy"));
+        }
+
+        [Fact]
+        public void ExcutePutsToHttpAddressWithoutLocalFolder()
+        {
+            string source = TempFolder.Create() + "visa.txt";
+            File.WriteAllBytes(source, new byte[] { 4, 5 });
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            server.Start();
+            string received = null;
+            Thread serve = new Thread(() =>
+            {
+                HttpListenerContext context = server.GetContext();
+                MemoryStream body = new MemoryStream();
+                context.Request.InputStream.CopyTo(body);
+                received = context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath + " " + string.Join(",", body.ToArray());
+                context.Response.StatusCode = 201;
+                context.Response.Close();
+            });
+            serve.Start();
+
+            UploadFiles.Excute(source, "http://127.0.0.1:" + port + "/share");
+
+            Assert.True(serve.Join(10000));
+            server.Close();
+            Assert.Equal("PUT /share/yyyy/visa.txt 4,5", received);
+            Assert.False(Directory.Exists("http:"));
         }
     }
 

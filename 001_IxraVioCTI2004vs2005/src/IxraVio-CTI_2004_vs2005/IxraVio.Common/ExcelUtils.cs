@@ -102,17 +102,17 @@ namespace IxraVio.Common
 
                     colIndex++;
 
-                    if (dgvr.Cells[dgvc.Name].Value.ToString().Equals("True"))
+                    if (Convert.ToString(dgvr.Cells[dgvc.Name].Value).Equals("True"))
                     {
                         excelApp.Cells[rowIndex, colIndex] = " √";
                     }
-                    else if (dgvr.Cells[dgvc.Name].Value.ToString().Equals("False"))
+                    else if (Convert.ToString(dgvr.Cells[dgvc.Name].Value).Equals("False"))
                     {
                         excelApp.Cells[rowIndex, colIndex] = "";
                     }
                     else
                     {
-                        excelApp.Cells[rowIndex, colIndex] = dgvr.Cells[dgvc.Name].Value.ToString();
+                        excelApp.Cells[rowIndex, colIndex] = Convert.ToString(dgvr.Cells[dgvc.Name].Value);
                     }
                 }
             }
@@ -169,7 +169,7 @@ namespace IxraVio.Common
                             tempStr += "\t";
                         }
 
-                        tempStr += dgv.Rows[j].Cells[k].Value.ToString();
+                        tempStr += Convert.ToString(dgv.Rows[j].Cells[k].Value);
                     }
                     sw.WriteLine(tempStr);
                 }
@@ -215,6 +215,7 @@ namespace IxraVio.Common
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {

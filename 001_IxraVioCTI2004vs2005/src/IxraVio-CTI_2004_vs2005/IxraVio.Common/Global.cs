@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using IxraVio.Common.Collection;
 using IxraVio.Model.Base.Enums;
 
@@ -16,9 +17,9 @@ namespace IxraVio.Common
         public static string HostIP;
         
         /// <summary>
-        /// CTI帐务数据源链接字符串
+        /// CTI帐务数据源链接字符串: 调用程序配置的 appSettings["CTI_CONNSTRING"]
         /// </summary>
-        public static string CTI_CONNSTRING = "data source=172.16.16.106;user id =sa;pwd=;initial catalog=AMANY;";
+        public static string CTI_CONNSTRING = ConfigurationManager.AppSettings["CTI_CONNSTRING"];
 
         #region 数据库数据取值
 
