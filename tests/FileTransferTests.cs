@@ -60,7 +60,7 @@ namespace IxraVio.Tests
                 received = context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath + " " + string.Join(",", body.ToArray());
                 context.Response.StatusCode = 201;
                 context.Response.Close();
-            });
+            }) { IsBackground = true };
             serve.Start();
 
             UploadFiles.Excute(source, "http://127.0.0.1:" + port + "/share");

@@ -25,8 +25,9 @@ namespace IxraVio.Common
             if (!uriString.EndsWith("/"))
                 uriString += "/";
             uriString = uriString + "yyyy/" +saveName;
-            if (new Uri(uriString).IsFile)
-                Directory.CreateDirectory(Path.GetDirectoryName(new Uri(uriString).LocalPath));
+            Uri target = new Uri(uriString);
+            if (target.IsFile)
+                Directory.CreateDirectory(Path.GetDirectoryName(target.LocalPath));
             WebClient wc = new WebClient();
             wc.Credentials =CredentialCache.DefaultCredentials;
             // 读取要上传的文件的大小，准备和 FTP 的写入流进行一一对应的写入
