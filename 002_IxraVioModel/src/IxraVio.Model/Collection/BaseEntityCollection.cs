@@ -1,8 +1,8 @@
-using System. Collections. Generic;
-using System. Linq;
-using System. Text;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
 
-namespace IxraVio. Model. Collection
+namespace IxraVio.Model.Collection
 {
     /// <summary>
     /// 集合基类

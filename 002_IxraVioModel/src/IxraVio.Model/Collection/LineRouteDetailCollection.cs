@@ -1,6 +1,6 @@
-using System. Collections. Generic;
+using System.Collections.Generic;
 
-namespace IxraVio. Model. Collection
+namespace IxraVio.Model.Collection
 {
     public class LineRouteDetailCollection : BaseEntityCollection<LineRouteDetail>
     {
@@ -15,7 +15,7 @@ namespace IxraVio. Model. Collection
 
             foreach (LineRouteDetail item in this)
                 if (item.Day == day)
-                    other. Add(item);
+                    other.Add(item);
 
             return other;
         }
