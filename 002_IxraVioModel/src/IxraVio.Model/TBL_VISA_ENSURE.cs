@@ -1,4 +1,22 @@
-using System;namespace IxraVio.Model{	public class TBL_VISA_ENSURE	{		private int _ensure_id;		private int _ensure_type;		private int _payment_type;		private decimal _letter_cash;		private decimal _ensure_cash;		private DateTime? _cr_date;		private string _cr_user;		private DateTime? _op_date;		private string _op_user;	    private int applyid;	    private string orderid;		public TBL_VISA_ENSURE()		{}	    public int ApplyID
+using System;
+namespace IxraVio.Model
+{
+	public class TBL_VISA_ENSURE
+	{
+		private int _ensure_id;
+		private int _ensure_type;
+		private int _payment_type;
+		private decimal _letter_cash;
+		private decimal _ensure_cash;
+		private DateTime? _cr_date;
+		private string _cr_user;
+		private DateTime? _op_date;
+		private string _op_user;
+	    private int applyid;
+	    private string orderid;
+		public TBL_VISA_ENSURE()
+		{}
+	    public int ApplyID
 	    {
 	        get { return applyid; }
 	        set { applyid = value; }
