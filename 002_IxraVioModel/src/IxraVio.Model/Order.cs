@@ -137,17 +137,17 @@ namespace IxraVio.Model
 
         public int GetNormalOrderCnt()
         {
-            List<Tbl_OrderTourist> tmpstList = this.TouristList.ToList();
+            List<Tbl_OrderTourist> normalTourists = this.TouristList.ToList();
 
-            foreach (Tbl_OrderTourist by in tmpstList.ToList())
+            foreach (Tbl_OrderTourist tourist in normalTourists.ToList())
             {
 
-                if (by.CANCEL_STATE != 0)
+                if (tourist.CANCEL_STATE != 0)
                 {
-                    tmpstList.Remove(by);
+                    normalTourists.Remove(tourist);
                 }
             }
-            return tmpstList.Count;
+            return normalTourists.Count;
         }
 
         /// <summary>
