@@ -116,16 +116,7 @@ namespace IxraVio.Common
                     }
                 }
             }
-            try
-            {
-            }
-            catch
-            {
-            }
-            finally
-            {
-                CloseExcel();
-            }
+            CloseExcel();
         }
         /// <summary>
         /// DataGridView转Excel
@@ -140,9 +131,8 @@ namespace IxraVio.Common
             sfd.CreatePrompt = true;
             sfd.Title = "导出 Excel 文件到";
             if (sfd.ShowDialog() == DialogResult.Cancel) return;
-            Stream myStream;
-            myStream = sfd.OpenFile();
-            StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding(-0));
+            Stream myStream = sfd.OpenFile();
+            StreamWriter sw = new StreamWriter(myStream, Encoding.Default);
             string str = "";
 
             try
@@ -212,10 +202,6 @@ namespace IxraVio.Common
                         objSheet.Cells[i + 2, k + 1] = eDataTable.Rows[i][k];
                     }
                 }
-            }
-            catch (Exception)
-            {
-                throw;
             }
             finally
             {
