@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.IO;
 using System.Net;
-using System.Windows.Forms;
 
 namespace IxraVio.Common
 {
@@ -66,8 +65,6 @@ namespace IxraVio.Common
         {
             //定制一个  WebClient 实例
             WebClient WebClientObj = new WebClient();
-            //获取文件的保存路径
-            OpenFileDialog OpenFileDialogObj = new OpenFileDialog();
             WebClientObj.DownloadFile(remotePath, Path.Combine(localPath, Path.GetFileName(remotePath)));
         }
     }
