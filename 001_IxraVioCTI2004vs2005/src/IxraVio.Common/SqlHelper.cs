@@ -385,7 +385,7 @@ namespace IxraVio.Common
                         {
                             foreach (KeyValuePair<string, SqlParameter[]> kv in sqlList)
                             {
-                                string sqlString = kv.Key.ToString();
+                                string sqlString = kv.Key;
                                 SqlParameter[] cmdParms = kv.Value;
                                 PrepareCommand(cmd, conn, trans, sqlString, cmdParms);
                                 int rows = cmd.ExecuteNonQuery();

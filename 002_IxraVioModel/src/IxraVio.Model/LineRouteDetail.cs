@@ -36,7 +36,7 @@ namespace IxraVio.Model
             set
             {
                 if (value.Length > 50)
-                    throw new ArgumentOutOfRangeException("超过 LINE_NO 字段长度定义:", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("超过 LINE_NO 字段长度定义:", value, value);
 
                 _line_no = value;
             }
@@ -62,7 +62,7 @@ namespace IxraVio.Model
             set
             {
                 if (value.Length > 50)
-                    throw new ArgumentOutOfRangeException("超过 FROM_CITY 字段长度定义:", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("超过 FROM_CITY 字段长度定义:", value, value);
 
                 _from_city = value;
             }
@@ -76,7 +76,7 @@ namespace IxraVio.Model
             set
             {
                 if (value.Length > 50)
-                    throw new ArgumentOutOfRangeException("超过 TO_CITY 字段长度定义:", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("超过 TO_CITY 字段长度定义:", value, value);
 
                 _to_city = value;
             }
@@ -90,7 +90,7 @@ namespace IxraVio.Model
             set
             {
                 if (value.Length > 50)
-                    throw new ArgumentOutOfRangeException("超过 TRAVEL_TIME 字段长度定义:", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("超过 TRAVEL_TIME 字段长度定义:", value, value);
 
                 _travel_time = value;
             }
