@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using IxraVio.Common;
 using Xunit;
@@ -158,6 +160,25 @@ CREATE OR REPLACE FUNCTION tour_add(id int, name varchar) RETURNS int LANGUAGE s
             Assert.Equal("x", SqlHelper.GetSingle("SELECT note FROM tran_log WHERE id = 100"));
         }
 
+        [Fact]
+        public void UnreachableServerRaisesItsOwnErrorInTransaction()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            Global.CONNECTIONSTRING = "Data Source=127.0.0.1," + port + ";User ID=sa;Password=ixravio;Connect Timeout=2";
+            try
+            {
+                Assert.Throws<SqlException>(() => SqlHelper.ExecuteSqlTran(new[] { "INSERT INTO tran_log VALUES (200, 'a')" }));
+                Assert.Throws<SqlException>(() => SqlHelper.ExecuteSqlTran(new List<string> { "INSERT INTO tran_log VALUES (200, 'a')" }));
+            }
+            finally
+            {
+                Global.CONNECTIONSTRING = SqlServerFixture.ConnectionString;
+            }
+        }
+
         private static List<string> Notes()
         {
             List<string> notes = new List<string>();
@@ -190,6 +211,28 @@ CREATE OR REPLACE FUNCTION tour_add(id int, name varchar) RETURNS int LANGUAGE s
 
             DataSet timed = SqlHelper.RunProcedure("tour_list", new IDataParameter[] { new SqlParameter("@min_id", 1) }, "tours", 30);
             Assert.Equal("巴黎", timed.Tables["tours"].Rows[0]["name"]);
+        }
+
+        [Fact]
+        public void FailedReaderGivesItsConnectionBack()
+        {
+            // With one connection in the pool, a connection that a failed call keeps would leave none for the next.
+            string onePooled = SqlServerFixture.ConnectionString + ";Max Pool Size=1;Connect Timeout=3";
+            Assert.Throws<FormatException>(() => SqlHelper.ExecuteReader("SELECT @x", onePooled,
+                new SqlParameter("@x", SqlDbType.Int) { Value = "abc" }));
+            Assert.Equal(1, SqlHelper.Query("SELECT id FROM tour WHERE id = 1", onePooled).Rows.Count);
+
+            Global.CONNECTIONSTRING = onePooled;
+            try
+            {
+                Assert.Throws<FormatException>(() => SqlHelper.RunProcedure("tour_list",
+                    new IDataParameter[] { new SqlParameter("@min_id", SqlDbType.Int) { Value = "abc" } }));
+                Assert.Equal(1, SqlHelper.Query("SELECT id FROM tour WHERE id = 1").Rows.Count);
+            }
+            finally
+            {
+                Global.CONNECTIONSTRING = SqlServerFixture.ConnectionString;
+            }
         }
 
         [Fact]

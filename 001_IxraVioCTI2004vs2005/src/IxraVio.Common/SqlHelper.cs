@@ -111,7 +111,7 @@ namespace IxraVio.Common
                 SqlDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);  //关闭关联的数据关闭的时候 关闭Reader
                 return myReader;
             }
-            catch (SqlException e)
+            catch (Exception e)
             {
                 connection.Close();
                 Log.Debug(sql);
@@ -207,13 +207,15 @@ namespace IxraVio.Common
                 }
                 catch (SqlException e)
                 {
-                    trans.Rollback();
+                    if (trans != null)
+                        trans.Rollback();
                     Log.Error(e.Message);
                     throw e;
                 }
                 catch (Exception e)
                 {
-                    trans.Rollback();
+                    if (trans != null)
+                        trans.Rollback();
 
                     Log.Error(e.Message);
                     throw e;
@@ -251,13 +253,15 @@ namespace IxraVio.Common
                 }
                 catch (SqlException e)
                 {
-                    trans.Rollback();
+                    if (trans != null)
+                        trans.Rollback();
                     Log.Error(e.Message);
                     throw e;
                 }
                 catch (Exception e)
                 {
-                    trans.Rollback();
+                    if (trans != null)
+                        trans.Rollback();
 
                     Log.Error(e.Message);
                     throw e;
@@ -324,7 +328,7 @@ namespace IxraVio.Common
                 cmd.Parameters.Clear();
                 return myReader;
             }
-            catch (SqlException e)
+            catch (Exception e)
             {
                 connection.Close();
                 Log.Debug(sql);
@@ -477,7 +481,15 @@ namespace IxraVio.Common
             SqlDataReader returnReader;
             SqlCommand command = BuildQueryCommand(connection, storedProcName, parameters);
             command.CommandType = CommandType.StoredProcedure;
-            returnReader = command.ExecuteReader(CommandBehavior.CloseConnection);
+            try
+            {
+                returnReader = command.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                connection.Close();
+                throw;
+            }
             return returnReader;
 
         }
