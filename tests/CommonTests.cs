@@ -41,6 +41,7 @@ namespace IxraVio.Tests
         {
             Assert.Equal(new DateTime(2024, 5, 6), TypeConvert.ConvertDateTime("2024-05-06"));
             Assert.Null(TypeConvert.ConvertDateTime(" "));
+            Assert.Null(TypeConvert.ConvertDateTime((string)null));
             Assert.Equal(new DateTime(2024, 5, 6), TypeConvert.ConvertDateTime((object)new DateTime(2024, 5, 6)));
             Assert.Null(TypeConvert.ConvertDateTime((object)DBNull.Value));
         }
@@ -50,6 +51,7 @@ namespace IxraVio.Tests
         {
             Assert.Equal(new DateTime(2024, 5, 6), TypeConvert.ConvertDateTime2("2024-05-06"));
             Assert.Equal(new DateTime(1900, 1, 1), TypeConvert.ConvertDateTime2(""));
+            Assert.Equal(new DateTime(1900, 1, 1), TypeConvert.ConvertDateTime2((string)null));
             Assert.Equal(new DateTime(1900, 1, 1), TypeConvert.ConvertDateTime2((object)null));
         }
     }
@@ -78,12 +80,14 @@ namespace IxraVio.Tests
             {
                 new ColumnAttributeStand { PropertyName = "NAME", HeaderText = "名称", Width = 120 },
                 new ColumnAttributeStand { PropertyName = "PAID", HeaderText = "已付", ControlType = "CheckBox", IsVisible = false },
+                new ColumnAttributeStand { PropertyName = "CODE", IsSorted = false },
+                new ColumnAttributeStand { PropertyName = "SENT", ControlType = "CheckBox", IsSorted = false },
             };
 
             GridViewUtils.CreateColumns(dgv, cols);
 
             Assert.False(dgv.AutoGenerateColumns);
-            Assert.Equal(2, dgv.Columns.Count);
+            Assert.Equal(4, dgv.Columns.Count);
             DataGridViewTextBoxColumn text = Assert.IsType<DataGridViewTextBoxColumn>(dgv.Columns[0]);
             Assert.Equal("NAME", text.DataPropertyName);
             Assert.Equal("名称", text.HeaderText);
@@ -94,6 +98,10 @@ namespace IxraVio.Tests
             Assert.False(check.Visible);
             Assert.Equal(1, check.TrueValue);
             Assert.Equal(0, check.FalseValue);
+            Assert.Equal(DataGridViewColumnSortMode.Automatic, text.SortMode);
+            Assert.Equal(DataGridViewColumnSortMode.Automatic, check.SortMode);
+            Assert.Equal(DataGridViewColumnSortMode.NotSortable, dgv.Columns["CODE"].SortMode);
+            Assert.Equal(DataGridViewColumnSortMode.NotSortable, dgv.Columns["SENT"].SortMode);
         }
     }
 

@@ -37,7 +37,7 @@ namespace IxraVio.Common
 
                     dgvtbCol.Resizable = DataGridViewTriState.True;
 
-                    dgvtbCol.SortMode = DataGridViewColumnSortMode.Automatic;
+                    dgvtbCol.SortMode = colList[i].IsSorted ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
 
                     dgvtbCol.AutoSizeMode = colList[i].ColumnMode;
 
@@ -67,7 +67,7 @@ namespace IxraVio.Common
 
                     dgvcbCol.Resizable = DataGridViewTriState.True;
 
-                    dgvcbCol.SortMode = DataGridViewColumnSortMode.Automatic;
+                    dgvcbCol.SortMode = colList[i].IsSorted ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
 
                     dgvcbCol.AutoSizeMode = colList[i].ColumnMode;
 

@@ -99,7 +99,7 @@ namespace IxraVio.Common
         /// <returns></returns>
         public static DateTime? ConvertDateTime(string date)
         {
-            if (date.Trim().Length == 0)
+            if (StringUtils.IsTrimEmpty(date))
                 return null;
             else
                 return Convert.ToDateTime(date);
@@ -111,7 +111,7 @@ namespace IxraVio.Common
         /// <returns></returns>
         public static DateTime ConvertDateTime2(string date)
         {
-            if (date.Trim().Length == 0)
+            if (StringUtils.IsTrimEmpty(date))
                 return Convert.ToDateTime("1900-01-01");
             else
                 return Convert.ToDateTime(date);
