@@ -31,7 +31,7 @@ namespace IxraVio.Tests
             string share = TempFolder.Create();
 
             // Mono's WebClient ends a PUT to a local path only when its request timeout runs out (100 s): Excute
-            // logs that WebException, and on Mono closing the stream again in its finally raises InvalidOperationException.
+            // logs and rethrows that WebException, and on Mono closing the stream again in its finally raises InvalidOperationException.
             Exception e = Record.Exception(() => UploadFiles.Excute(source, share));
             Assert.True(e == null || e is InvalidOperationException, "unexpected " + e);
 
@@ -69,6 +69,20 @@ namespace IxraVio.Tests
             server.Close();
             Assert.Equal("PUT /share/yyyy/visa.txt 4,5", received);
             Assert.False(Directory.Exists("http:"));
+        }
+
+        [Fact]
+        public void ExcuteReportsUnreachableServerAndFreesTheFile()
+        {
+            string source = TempFolder.Create() + "visa.txt";
+            File.WriteAllBytes(source, new byte[] { 4, 5 });
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+
+            Assert.Throws<WebException>(() => UploadFiles.Excute(source, "http://127.0.0.1:" + port + "/share"));
+            File.WriteAllBytes(source, new byte[] { 6 });
         }
     }
 
@@ -116,6 +130,25 @@ namespace IxraVio.Tests
 
             File.Delete(OldVer);
             Assert.Equal(1, new VerUpdate().Update());
+        }
+
+        [Fact]
+        public void MalformedVersionFileIsAnErrorThatLeavesFilesFree()
+        {
+            string share = ConfigurationManager.AppSettings["UpdatePath"];
+            Directory.CreateDirectory(share);
+            File.WriteAllText(share + "Update_New.xml", "<Update><Version Num=\"3.0\" /><UpdateFile FileName=\"a.txt\"></Update>");
+            File.WriteAllText(share + "a.txt", "a 3.0");
+            File.WriteAllText(OldVer, "<Update><Version Num=\"1.0\" /></Update>");
+            Assert.Equal(2, new VerUpdate().Update());
+
+            File.WriteAllText(share + "Update_New.xml", "<Update><Version Num=\"3.0\" /><UpdateFile FileName=\"a.txt\" /></Update>");
+            File.WriteAllText(OldVer, "<Update><Info></Update><Version Num=\"1.0\" />");
+            Assert.Equal(2, new VerUpdate().Update());
+
+            File.WriteAllText(OldVer, "<Update><Version Num=\"1.0\" /></Update>");
+            Assert.Equal(0, new VerUpdate().Update());
+            Assert.Equal("a 3.0", File.ReadAllText(Application.StartupPath + "\\Update\\a.txt"));
         }
     }
 }

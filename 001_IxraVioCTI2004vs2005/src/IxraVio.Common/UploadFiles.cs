@@ -33,9 +33,10 @@ namespace IxraVio.Common
             FileStream fs = new FileStream(fileNamePath, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
             byte[] bytes = br.ReadBytes((int)fs.Length);
-            Stream reqStream = wc.OpenWrite(uriString, "PUT");
+            Stream reqStream = null;
             try
             {
+                reqStream = wc.OpenWrite(uriString, "PUT");
                 if (reqStream.CanWrite)
                 {
                     reqStream.Write(bytes, 0, bytes.Length);
@@ -52,10 +53,12 @@ namespace IxraVio.Common
             catch (Exception ex)
             {
                 Log.Error(ex.Message);
+                throw;
             }
             finally
             {
-                reqStream.Close();
+                if (reqStream != null)
+                    reqStream.Close();
                 fs.Dispose();
             }
         }

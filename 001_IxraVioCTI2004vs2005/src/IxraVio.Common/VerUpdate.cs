@@ -30,16 +30,22 @@ namespace IxraVio.Common
                         XmlTextReader reader = new XmlTextReader(file);
                         reader.XmlResolver = null;
                         ArrayList waitUpdateFiles = new ArrayList();
-                        while (reader.Read())
+                        try
                         {
-                            if (reader.Name.Equals("UpdateFile"))
+                            while (reader.Read())
                             {
-                                string filePath = reader.GetAttribute("FileName");
-                                waitUpdateFiles.Add(filePath);
+                                if (reader.Name.Equals("UpdateFile"))
+                                {
+                                    string filePath = reader.GetAttribute("FileName");
+                                    waitUpdateFiles.Add(filePath);
+                                }
                             }
                         }
-                        reader.Close();
-                        file.Close();
+                        finally
+                        {
+                            reader.Close();
+                            file.Close();
+                        }
 
                         Directory.CreateDirectory(Application.StartupPath + "\\Update\\");
                         Directory.CreateDirectory(Application.StartupPath + "\\Update\\Resources\\");
@@ -95,16 +101,22 @@ namespace IxraVio.Common
             XmlTextReader oldVerReader = new XmlTextReader(oldVer);
             oldVerReader.XmlResolver = null;
             string oldVerNum = "";
-            while (oldVerReader.Read())
+            try
             {
-                if (oldVerReader.Name.Equals("Version"))
+                while (oldVerReader.Read())
                 {
-                    oldVerNum = oldVerReader.GetAttribute("Num");
-                    break;
+                    if (oldVerReader.Name.Equals("Version"))
+                    {
+                        oldVerNum = oldVerReader.GetAttribute("Num");
+                        break;
+                    }
                 }
             }
-            oldVerReader.Close();
-            oldVer.Close();
+            finally
+            {
+                oldVerReader.Close();
+                oldVer.Close();
+            }
             return oldVerNum;
         }
         /// <summary>
