@@ -21,6 +21,19 @@ namespace IxraVio.Tests
         }
     }
 
+    /// <summary>A loopback port that nothing listens on.</summary>
+    internal static class FreePort
+    {
+        public static int Find()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return port;
+        }
+    }
+
     public class UploadTests
     {
         [Fact]
@@ -44,10 +57,7 @@ namespace IxraVio.Tests
         {
             string source = TempFolder.Create() + "visa.txt";
             File.WriteAllBytes(source, new byte[] { 4, 5 });
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = FreePort.Find();
             HttpListener server = new HttpListener();
             server.Prefixes.Add("http://127.0.0.1:" + port + "/");
             server.Start();
@@ -76,10 +86,7 @@ namespace IxraVio.Tests
         {
             string source = TempFolder.Create() + "visa.txt";
             File.WriteAllBytes(source, new byte[] { 4, 5 });
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = FreePort.Find();
 
             Assert.Throws<WebException>(() => UploadFiles.Excute(source, "http://127.0.0.1:" + port + "/share"));
             File.WriteAllBytes(source, new byte[] { 6 });

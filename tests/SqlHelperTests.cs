@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using IxraVio.Common;
 using Xunit;
@@ -163,10 +161,7 @@ CREATE OR REPLACE FUNCTION tour_add(id int, name varchar) RETURNS int LANGUAGE s
         [Fact]
         public void UnreachableServerRaisesItsOwnErrorInTransaction()
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = FreePort.Find();
             Global.CONNECTIONSTRING = "Data Source=127.0.0.1," + port + ";User ID=sa;Password=ixravio;Connect Timeout=2";
             try
             {
